@@ -52,6 +52,7 @@ namespace School.Tests
             Assert.Equal(2, Certificates(page));
             Assert.True(certificates.IndexOf(": Arun P<") < certificates.IndexOf(": Chitra S<"));
             Assert.DoesNotContain("Bhavani R", certificates);
+            Assert.Contains("<td>Date of Birth</td><td>: 25/12/2010</td>", certificates);
             Assert.Contains("<td>Period of Study</td><td>: 2025 - ", certificates);
             Assert.DoesNotContain("Whether Qualified for Promotion", certificates);
             Assert.Contains("PrintDiv();", page.Html);

@@ -335,10 +335,6 @@ public partial class StudentMod_School_Tc : System.Web.UI.Page
         tbl_college.Visible = college;
         pop_tc.Visible = true;
         btn_print.Visible = true;
-        BindDateList(ddldobdate, "DD", 1, 31);
-        BindDateList(ddldobdate1, "DD", 1, 31);
-        BindDateList(ddldobYear, "YYYY", DateTime.Today.Year - 40, DateTime.Today.Year);
-        BindDateList(ddldobYear1, "YYYY", DateTime.Today.Year - 40, DateTime.Today.Year);
         string today = DateTime.Today.ToString("dd/MM/yyyy");
         txt_dateofissueofcertificate.Text = today;
         txt_CertificatedateH.Text = today;
@@ -356,9 +352,14 @@ public partial class StudentMod_School_Tc : System.Web.UI.Page
         }
     }
 
+    /// <summary>Empties the form; the date of birth lists are filled anew.</summary>
     void ClearForm()
     {
         ClearControls(pop_tc);
+        BindDateList(ddldobdate, "DD", 1, 31);
+        BindDateList(ddldobdate1, "DD", 1, 31);
+        BindDateList(ddldobYear, "YYYY", DateTime.Today.Year - 40, DateTime.Today.Year);
+        BindDateList(ddldobYear1, "YYYY", DateTime.Today.Year - 40, DateTime.Today.Year);
         lbl_app_no.Text = "";
         rdb_medical.Checked = false;
         rdb_medical1.Checked = true;

@@ -36,7 +36,7 @@ http {
 }
 EOF
 
-fastcgi-mono-server4 /applications=/:"$web" /socket=unix:"$run/fastcgi.sock" &
+fastcgi-mono-server4 /applications=/:"$web" /socket=unix /filename="$run/fastcgi.sock" &
 fastcgi=$!
 nginx -e "$run/error.log" -p "$run" -c "$run/nginx.conf" -g "daemon off;" &
 server=$!

@@ -399,15 +399,15 @@ public partial class StudentMod_School_Tc : System.Web.UI.Page
         txt_fathername.Text = txt_fathername1.Text = Convert.ToString(student["father_name"]);
         txt_mothername.Text = Convert.ToString(student["mother_name"]);
         txt_GuardianName.Text = Convert.ToString(student["guardian_name"]);
-        DateTime dob;
-        if (DateTime.TryParse(Convert.ToString(student["dob"]), CultureInfo.InvariantCulture, DateTimeStyles.None, out dob))
+        string dob = FormatDate(student["dob"]);
+        if (dob != "")
         {
-            SelectValue(ddldobdate, dob.ToString("dd"));
-            SelectValue(ddldobdate1, dob.ToString("dd"));
-            SelectValue(ddldobMonth, dob.ToString("MM"));
-            SelectValue(ddldobMonth1, dob.ToString("MM"));
-            SelectValue(ddldobYear, dob.ToString("yyyy"));
-            SelectValue(ddldobYear1, dob.ToString("yyyy"));
+            SelectValue(ddldobdate, dob.Substring(0, 2));
+            SelectValue(ddldobdate1, dob.Substring(0, 2));
+            SelectValue(ddldobMonth, dob.Substring(3, 2));
+            SelectValue(ddldobMonth1, dob.Substring(3, 2));
+            SelectValue(ddldobYear, dob.Substring(6));
+            SelectValue(ddldobYear1, dob.Substring(6));
         }
         SelectOrOther(ddlcountry, txt_othernationality, student["nationality"]);
         SelectOrOther(ddlcountry1, txt_othernationality1, student["nationality"]);
@@ -450,11 +450,12 @@ public partial class StudentMod_School_Tc : System.Web.UI.Page
             return;
         }
         ListItem item = list.Items.FindByText(text) ?? list.Items.FindByText("OTHERS");
-        if (item != null)
+        if (item == null)
         {
-            item.Selected = true;
+            return;
         }
-        if (item != null && item.Text != text)
+        item.Selected = true;
+        if (item.Text != text)
         {
             other.Text = text;
             other.Style["display"] = "block";

@@ -70,6 +70,9 @@ namespace School.Tests
             Assert.Equal("IX", page.Selected("ddl_joinclass"));
             Assert.Equal("A scar on the chin", page.Value("txt_identification"));
             Assert.Equal("", page.Text("lbl_error"));
+
+            page.Change("txt_admissionno", "2024-004");
+            Assert.Equal("Deepak M", page.Value("txt_studname"));
         }
 
         [Fact]

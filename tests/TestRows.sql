@@ -14,7 +14,7 @@ insert into student (app_no, college_code, degree_code, batch_year, current_seme
         'NEPALI', 'BUDDHIST', 'MBC', 'Thapa', 3, '2025-06-02', 'IX', 'A scar on the chin', null),
     (303, 3, 32, 2025, 2, 'T003', 'TR3', 'TG3', 'TF3', 'Chitra S', 'F', 'Suresh N', 'Geetha S', 'Suresh N', '2010-12-25',
         'INDIAN', 'CHRISTIAN', 'BC', 'Nadar', 2, '2025-06-02', 'X', 'A mole on the forehead', '2026-04-05'),
-    (304, 3, 33, 2024, 3, 'T004', 'TR4', 'TG4', 'TF4', 'Deepak M', 'M', 'Mohan L', 'Kala M', 'Mohan L', '2008-01-30',
+    (304, 3, 33, 2024, 3, '2024-004', 'TR4', 'TG4', 'TF4', 'Deepak M', 'M', 'Mohan L', 'Kala M', 'Mohan L', '2008-01-30',
         'INDIAN', 'HINDU', 'BC', 'Nadar', 2, '2024-06-03', 'X', 'A scar on the knee', null);
 
 insert into master_value values (3, 'Nationality', 'INDIAN');

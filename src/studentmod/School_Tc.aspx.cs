@@ -276,7 +276,8 @@ public partial class StudentMod_School_Tc : System.Web.UI.Page
     {
         lbl_error.Text = "";
         string admissionNo = txt_admissionno.Text.Trim();
-        if (admissionNo.Contains("-"))
+        // A picked suggestion reads "admission no-name"; an admission no may hold a hyphen of its own.
+        if (admissionNo.Contains("-") && Select("select app_no from student where college_code = @p0 and roll_admit = @p1", ddlcollege.SelectedValue, admissionNo).Rows.Count == 0)
         {
             admissionNo = admissionNo.Substring(0, admissionNo.LastIndexOf('-'));
         }

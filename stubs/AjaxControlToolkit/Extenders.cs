@@ -69,7 +69,7 @@ var extenders = {
     },
     hideOnClickOutside: function (target, box) {
         document.addEventListener('click', function (e) {
-            if (e.target !== target && !box.contains(e.target)) box.style.display = 'none';
+            if (e.target !== target && e.composedPath().indexOf(box) < 0) box.style.display = 'none';
         });
     },
     filter: function (id, types, chars) {
@@ -126,6 +126,7 @@ var extenders = {
         var sender = { set_contextKey: function (k) { key = k; }, get_contextKey: function () { return key; } };
         list.className = o.listCss;
         list.style.cssText = 'display: none; background: white; border: 1px solid #999; cursor: default;';
+        list.onmousedown = function (e) { e.preventDefault(); };
         document.body.appendChild(list);
         extenders.hideOnClickOutside(target, list);
         var offer = function (items) {

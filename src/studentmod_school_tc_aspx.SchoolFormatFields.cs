@@ -30,7 +30,7 @@ namespace ASP {
         
         /// <summary>
         /// Builds the free-text "other caste" box. Its inline style starts it hidden with display:
-        /// none, so it stays invisible until client script shows it, presumably from the caste
+        /// none, so it stays invisible until client script shows it from the caste
         /// drop-down's onchange handler.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -52,8 +52,7 @@ namespace ASP {
         }
         
         /// <summary>
-        /// Restricts keystrokes in txtCasteOther on the client. The FilterType value is passed as a
-        /// raw enum number, so changing it changes the allowed character classes.
+        /// Restricts keystrokes in txtCasteOther on the client to letters and the ValidChars.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private AjaxControlToolkit.FilteredTextBoxExtender __BuildControlFilteredTextBoxExtender20() {
@@ -65,7 +64,7 @@ namespace ASP {
             // This must equal the ID given to the caste "other" text box exactly. A mismatch makes
             // the extender fail to find its target when the page renders.
             @__ctrl.TargetControlID = "txtCasteOther";
-            @__ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 13)));
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             // ValidChars lists extra characters allowed besides the filter type. Here a single
             // space is allowed, so multi-word entries can be typed.
             @__ctrl.ValidChars = " ";
@@ -109,7 +108,7 @@ namespace ASP {
         
         /// <summary>
         /// Builds the religion drop-down. Its onchange handler returns a value, so the client
-        /// script decides whether the change proceeds, presumably also toggling the hidden
+        /// script decides whether the change proceeds; it also toggles the hidden
         /// txt_otherreligion box.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -147,7 +146,7 @@ namespace ASP {
         }
         
         /// <summary>
-        /// Restricts keystrokes in txt_otherreligion with the same raw filter number and space
+        /// Restricts keystrokes in txt_otherreligion with the same filter types and space
         /// allowance used for the caste and community "other" boxes.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -159,7 +158,7 @@ namespace ASP {
             @__ctrl.ID = "FilteredTextBoxExtender15";
             // Must equal the ID of the other-religion text box exactly.
             @__ctrl.TargetControlID = "txt_otherreligion";
-            @__ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 13)));
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             @__ctrl.ValidChars = " ";
             return @__ctrl;
         }
@@ -216,7 +215,7 @@ namespace ASP {
             @__ctrl.ID = "FilteredTextBoxExtender66";
             // Must equal the ID of the community text box exactly.
             @__ctrl.TargetControlID = "txtCommunity";
-            @__ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 13)));
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             @__ctrl.ValidChars = " ";
             return @__ctrl;
         }
@@ -591,7 +590,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "FilteredTextBoxExtender78";
             @__ctrl.TargetControlID = "txt_extraactivites";
-            @__ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 13)));
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             // These extra characters apply only to txt_extraactivites. The NCC box below allows a
             // smaller set.
             @__ctrl.ValidChars = ",.-& ";
@@ -621,7 +620,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "FilteredTextBoxExtender1";
             @__ctrl.TargetControlID = "txt_ncc";
-            @__ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 13)));
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             @__ctrl.ValidChars = ",. ";
             return @__ctrl;
         }

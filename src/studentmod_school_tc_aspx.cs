@@ -1501,22 +1501,22 @@ namespace ASP {
             #line default
             #line hidden
             #line 98 "/studentmod/School_Tc.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).TemplateControl = this;
+            @__ctrl.TemplateControl = this;
             
             #line default
             #line hidden
             #line 98 "/studentmod/School_Tc.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             
             #line default
             #line hidden
             #line 98 "/studentmod/School_Tc.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ID = "PopupControlExtender18";
+            @__ctrl.ID = "PopupControlExtender18";
             
             #line default
             #line hidden
             #line 98 "/studentmod/School_Tc.aspx"
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_degree";
+            @__ctrl.TargetControlID = "txt_degree";
             
             #line default
             #line hidden
@@ -1968,22 +1968,22 @@ namespace ASP {
             #line default
             #line hidden
             #line 130 "/studentmod/School_Tc.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).TemplateControl = this;
+            @__ctrl.TemplateControl = this;
             
             #line default
             #line hidden
             #line 130 "/studentmod/School_Tc.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             
             #line default
             #line hidden
             #line 130 "/studentmod/School_Tc.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ID = "PopupControlExtender19";
+            @__ctrl.ID = "PopupControlExtender19";
             
             #line default
             #line hidden
             #line 130 "/studentmod/School_Tc.aspx"
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_branch";
+            @__ctrl.TargetControlID = "txt_branch";
             
             #line default
             #line hidden
@@ -2425,22 +2425,22 @@ namespace ASP {
             #line default
             #line hidden
             #line 162 "/studentmod/School_Tc.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).TemplateControl = this;
+            @__ctrl.TemplateControl = this;
             
             #line default
             #line hidden
             #line 162 "/studentmod/School_Tc.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             
             #line default
             #line hidden
             #line 162 "/studentmod/School_Tc.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ID = "PopupControlExtender20";
+            @__ctrl.ID = "PopupControlExtender20";
             
             #line default
             #line hidden
             #line 162 "/studentmod/School_Tc.aspx"
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_sem";
+            @__ctrl.TargetControlID = "txt_sem";
             
             #line default
             #line hidden

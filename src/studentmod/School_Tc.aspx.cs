@@ -20,7 +20,7 @@ public partial class StudentMod_School_Tc : System.Web.UI.Page
     {
         if (!IsPostBack)
         {
-            ddlcollege.DataSource = Select("select college_code, collname from college order by college_code");
+            ddlcollege.DataSource = Query("select college_code, collname from college order by college_code");
             ddlcollege.DataTextField = "collname";
             ddlcollege.DataValueField = "college_code";
             ddlcollege.DataBind();
@@ -93,10 +93,10 @@ public partial class StudentMod_School_Tc : System.Web.UI.Page
     /// <summary>The batches, degrees, branches, semesters and the form's lists of the chosen college.</summary>
     void BindCollegeLists()
     {
-        ddl_batch.DataSource = Select("select distinct batch_year from student where college_code = @p0 order by batch_year desc", ddlcollege.SelectedValue);
+        ddl_batch.DataSource = Query("select distinct batch_year from student where college_code = @p0 order by batch_year desc", ddlcollege.SelectedValue);
         ddl_batch.DataTextField = "batch_year";
         ddl_batch.DataBind();
-        cbl_degree.DataSource = Select("select distinct course_name from degree where college_code = @p0 order by course_name", ddlcollege.SelectedValue);
+        cbl_degree.DataSource = Query("select distinct course_name from degree where college_code = @p0 order by course_name", ddlcollege.SelectedValue);
         cbl_degree.DataTextField = "course_name";
         cbl_degree.DataBind();
         CheckAll(cb_degree, cbl_degree, txt_degree, "Degree", true);
@@ -119,7 +119,7 @@ public partial class StudentMod_School_Tc : System.Web.UI.Page
     {
         List<object> values = new List<object> { ddlcollege.SelectedValue };
         string courses = InList(values, Ticked(cbl_degree));
-        cbl_branch.DataSource = Select("select degree_code, dept_name from degree where college_code = @p0 and course_name in (" + courses + ") order by dept_name", values.ToArray());
+        cbl_branch.DataSource = Query("select degree_code, dept_name from degree where college_code = @p0 and course_name in (" + courses + ") order by dept_name", values.ToArray());
         cbl_branch.DataTextField = "dept_name";
         cbl_branch.DataValueField = "degree_code";
         cbl_branch.DataBind();
@@ -130,7 +130,7 @@ public partial class StudentMod_School_Tc : System.Web.UI.Page
     {
         List<object> values = new List<object>();
         string branches = InList(values, Ticked(cbl_branch));
-        DataTable duration = Select("select max(duration) from degree where degree_code in (" + branches + ")", values.ToArray());
+        DataTable duration = Query("select max(duration) from degree where degree_code in (" + branches + ")", values.ToArray());
         cbl_sem.Items.Clear();
         int semesters = duration.Rows.Count == 0 || duration.Rows[0][0] == DBNull.Value ? 0 : Convert.ToInt32(duration.Rows[0][0]);
         for (int sem = 1; sem <= semesters; sem++)
@@ -212,7 +212,7 @@ public partial class StudentMod_School_Tc : System.Web.UI.Page
         {
             sql += " and s.tc_request_date is not null";
         }
-        DataTable students = Select(sql + " order by s.roll_admit", values.ToArray());
+        DataTable students = Query(sql + " order by s.roll_admit", values.ToArray());
         if (students.Rows.Count == 0)
         {
             lbl_error.Text = "No Records Found";
@@ -277,11 +277,11 @@ public partial class StudentMod_School_Tc : System.Web.UI.Page
         lbl_error.Text = "";
         string admissionNo = txt_admissionno.Text.Trim();
         // A picked suggestion reads "admission no-name"; an admission no may hold a hyphen of its own.
-        if (admissionNo.Contains("-") && Select("select app_no from student where college_code = @p0 and roll_admit = @p1", ddlcollege.SelectedValue, admissionNo).Rows.Count == 0)
+        if (admissionNo.Contains("-") && Query("select app_no from student where college_code = @p0 and roll_admit = @p1", ddlcollege.SelectedValue, admissionNo).Rows.Count == 0)
         {
             admissionNo = admissionNo.Substring(0, admissionNo.LastIndexOf('-'));
         }
-        DataTable student = Select("select app_no from student where college_code = @p0 and roll_admit = @p1", ddlcollege.SelectedValue, admissionNo);
+        DataTable student = Query("select app_no from student where college_code = @p0 and roll_admit = @p1", ddlcollege.SelectedValue, admissionNo);
         if (student.Rows.Count == 0)
         {
             ClearForm();
@@ -301,7 +301,7 @@ public partial class StudentMod_School_Tc : System.Web.UI.Page
         }
         if (ddl_generalconduct.Items.FindByText(conduct) == null)
         {
-            Select("insert into master_value (college_code, criteria, value) values (@p0, 'General conduct', @p1)", ddlcollege.SelectedValue, conduct);
+            Query("insert into master_value (college_code, criteria, value) values (@p0, 'General conduct', @p1)", ddlcollege.SelectedValue, conduct);
         }
         BindMasterList(ddl_generalconduct, "General conduct");
         ddl_generalconduct.ClearSelection();
@@ -316,7 +316,7 @@ public partial class StudentMod_School_Tc : System.Web.UI.Page
             lbl_error.Text = "Please select the general conduct to remove";
             return;
         }
-        Select("delete from master_value where college_code = @p0 and criteria = 'General conduct' and value = @p1", ddlcollege.SelectedValue, ddl_generalconduct.SelectedItem.Text);
+        Query("delete from master_value where college_code = @p0 and criteria = 'General conduct' and value = @p1", ddlcollege.SelectedValue, ddl_generalconduct.SelectedItem.Text);
         BindMasterList(ddl_generalconduct, "General conduct");
         lbl_error.Text = "";
     }
@@ -393,7 +393,7 @@ public partial class StudentMod_School_Tc : System.Web.UI.Page
     /// <summary>Fills the form from the student's record and keeps the student's app_no in lbl_app_no.</summary>
     void FillForm(string appNo)
     {
-        DataRow student = Select("select * from student where app_no = @p0", appNo).Rows[0];
+        DataRow student = Query("select * from student where app_no = @p0", appNo).Rows[0];
         lbl_app_no.Text = appNo;
         txt_admissionno.Text = Convert.ToString(student["roll_admit"]);
         txt_studname.Text = Convert.ToString(student["stud_name"]);
@@ -618,7 +618,7 @@ public partial class StudentMod_School_Tc : System.Web.UI.Page
     [WebMethod]
     public static string[] getstudentadmit(string prefixText, int count)
     {
-        DataTable students = Select("select stud_name, roll_admit from student where stud_name like @p0 order by stud_name limit @p1", prefixText + "%", count);
+        DataTable students = Query("select stud_name, roll_admit from student where stud_name like @p0 order by stud_name limit @p1", prefixText + "%", count);
         return Join(students, "stud_name", "roll_admit");
     }
 
@@ -626,14 +626,14 @@ public partial class StudentMod_School_Tc : System.Web.UI.Page
     public static string[] getappfrom(string prefixText, int count, string contextKey)
     {
         string column = SearchColumn(contextKey);
-        DataTable numbers = Select("select distinct " + column + " from student where " + column + " like @p0 order by " + column + " limit @p1", prefixText + "%", count);
+        DataTable numbers = Query("select distinct " + column + " from student where " + column + " like @p0 order by " + column + " limit @p1", prefixText + "%", count);
         return Join(numbers, column, null);
     }
 
     [WebMethod]
     public static string[] getadmissionnoname(string prefixText, int count, string contextKey)
     {
-        DataTable students = Select("select roll_admit, stud_name from student where college_code = @p0 and roll_admit like @p1 order by roll_admit limit @p2", contextKey, prefixText + "%", count);
+        DataTable students = Query("select roll_admit, stud_name from student where college_code = @p0 and roll_admit like @p1 order by roll_admit limit @p2", contextKey, prefixText + "%", count);
         return Join(students, "roll_admit", "stud_name");
     }
 
@@ -665,7 +665,7 @@ public partial class StudentMod_School_Tc : System.Web.UI.Page
 
     void BindMasterList(DropDownList list, string criteria)
     {
-        list.DataSource = Select("select value from master_value where college_code = @p0 and criteria = @p1 order by rowid", ddlcollege.SelectedValue, criteria);
+        list.DataSource = Query("select value from master_value where college_code = @p0 and criteria = @p1 order by rowid", ddlcollege.SelectedValue, criteria);
         list.DataTextField = "value";
         list.DataValueField = "value";
         list.DataBind();
@@ -685,7 +685,7 @@ public partial class StudentMod_School_Tc : System.Web.UI.Page
     }
 
     /// <summary>Runs the SQL with the values as parameters @p0, @p1, ... and returns the rows it reads.</summary>
-    static DataTable Select(string sql, params object[] values)
+    static DataTable Query(string sql, params object[] values)
     {
         ConnectionStringSettings setting = ConfigurationManager.ConnectionStrings["School"];
         DbProviderFactory factory = DbProviderFactories.GetFactory(setting.ProviderName);

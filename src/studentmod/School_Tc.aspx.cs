@@ -276,12 +276,14 @@ public partial class StudentMod_School_Tc : System.Web.UI.Page
     {
         lbl_error.Text = "";
         string admissionNo = txt_admissionno.Text.Trim();
+        string sql = "select app_no from student where college_code = @p0 and roll_admit = @p1";
+        DataTable student = Query(sql, ddlcollege.SelectedValue, admissionNo);
         // A picked suggestion reads "admission no-name"; an admission no may hold a hyphen of its own.
-        if (admissionNo.Contains("-") && Query("select app_no from student where college_code = @p0 and roll_admit = @p1", ddlcollege.SelectedValue, admissionNo).Rows.Count == 0)
+        if (student.Rows.Count == 0 && admissionNo.Contains("-"))
         {
             admissionNo = admissionNo.Substring(0, admissionNo.LastIndexOf('-'));
+            student = Query(sql, ddlcollege.SelectedValue, admissionNo);
         }
-        DataTable student = Query("select app_no from student where college_code = @p0 and roll_admit = @p1", ddlcollege.SelectedValue, admissionNo);
         if (student.Rows.Count == 0)
         {
             ClearForm();
